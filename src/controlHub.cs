@@ -31,11 +31,11 @@ public class controlHub : MonoBehaviour {
     }
     
     public void SetSteer_Down(int ster) {
-        Horizontal = ster + Time.deltaTime;
+        Horizontal = ster;
     }
     
     public void SetSteer_Up() {
-        Horizontal = -Time.deltaTime;
+        Horizontal = 0f;
     }
 
     public void Reverse_Down()

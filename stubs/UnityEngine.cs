@@ -11,10 +11,6 @@ public static class Input {
     public static Vector3 acceleration; // the device's tilt
 }
 
-public static class Time {
-    public static float deltaTime = 0.02f; // a fixed 50 frames a second
-}
-
 public static class PlayerPrefs {
     static Dictionary<string, int> ints = new();
 

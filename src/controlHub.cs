@@ -30,8 +30,8 @@ public class controlHub : MonoBehaviour {
         Vertical = 0f;
     }
     
-    public void SetSteer_Down(int ster) {
-        Horizontal = ster;
+    public void SetSteer_Down(int steer) {
+        Horizontal = steer;
     }
     
     public void SetSteer_Up() {
